@@ -10,6 +10,12 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opx {
     public const UInt16 OPX_STK_ENG = 0x10;
     public const UInt16 OPX_STK_OFF = 0x8;
     public const UInt16 OPX_STK_ON = 0x4;
+    static BkhOpx() {
+      var settings = System.Configuration.ConfigurationManager.AppSettings;
+      PrefixComment = settings["PrefixComment"];
+      SuffixComment = settings["SuffixComment"];
+      bool.TryParse(settings["EnableComment"], out EnableComment);
+    }
     private BkhOpx() {
     }
     public static Int32 OpxGetScreen() {

@@ -18,4 +18,9 @@ public class BkhOpxTests {
     Assert.Equal(Constants.OPX_CLK_NOP, BkhOpx.OpxRefreshClickMode());
   }
 
+  [Fact]
+  public void GetCommentStringWrapsOnlyTheDecoratableComment() {
+    Assert.Equal("[A] x", BkhOpx.OpxGetCommentString("A", " x"));
+    Assert.Equal(" x", BkhOpx.OpxGetCommentString("", " x"));
+  }
 }
