@@ -19,8 +19,7 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opx {
     private BkhOpx() {
     }
     public static Int32 OpxGetScreen() {
-      var ret = Program.OpxGetScreen();
-      return ret;
+      return Program.OpxGetScreen();
     }
     /// <summary>
     /// Returns empty whenever comments are disabled, and OutsideComment is dropped too.
@@ -40,8 +39,7 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.Opx {
       return result;
     }
     public static Int32 OpxRefreshClickMode() {
-      var num = Program.OpxRefreshClickMode();
-      return num;
+      return Program.OpxRefreshClickMode();
     }
   }
 }
